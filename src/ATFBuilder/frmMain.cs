@@ -165,14 +165,14 @@ namespace AtfBuilder
                 return;
             }
 
-            if (txtSource.Text[txtSource.Text.Length - 1] != '\\')
+            if (txtSource.Text[txtSource.Text.Length - 1] != Path.DirectorySeparatorChar)
             {
-                txtSource.Text += '\\';
+                txtSource.Text += Path.DirectorySeparatorChar;
             }
 
-            if (txtDest.Text[txtDest.Text.Length - 1] != '\\')
+            if (txtDest.Text[txtDest.Text.Length - 1] != Path.DirectorySeparatorChar)
             {
-                txtDest.Text += '\\';
+                txtDest.Text += Path.DirectorySeparatorChar;
             }
 
             if(Directory.Exists(txtSource.Text) == false)
@@ -194,14 +194,14 @@ namespace AtfBuilder
             objParam.strSrcDir = strSrcDir;
 
             txtLog.Text = "";
-            if (objParam.strDstDir[objParam.strDstDir.Length - 1] != '\\')
+            if (objParam.strDstDir[objParam.strDstDir.Length - 1] != Path.DirectorySeparatorChar)
             {
-                objParam.strDstDir += '\\';
+                objParam.strDstDir += Path.DirectorySeparatorChar;
             }
 
-            if (objParam.strSrcDir[objParam.strSrcDir.Length - 1] != '\\')
+            if (objParam.strSrcDir[objParam.strSrcDir.Length - 1] != Path.DirectorySeparatorChar)
             {
-                objParam.strSrcDir += '\\';
+                objParam.strSrcDir += Path.DirectorySeparatorChar;
             }
 
             objParam.strParam = GetParam();
@@ -233,9 +233,9 @@ namespace AtfBuilder
             }
 
             string strExePath = Application.StartupPath;
-            if (strExePath[strExePath.Length - 1] != '\\')
+            if (strExePath[strExePath.Length - 1] != Path.DirectorySeparatorChar)
             {
-                strExePath += '\\';
+                strExePath += Path.DirectorySeparatorChar;
             }
 
             strExePath += "png2atf.exe";
@@ -312,11 +312,13 @@ namespace AtfBuilder
 
             ArrayList objFile = EnumDir(objWork.strSrcDir);
             SetProgress(0,objFile.Count);
+            int nFileIndex = 0;
             try
             {
                 foreach (string strFile in objFile)
                 {
-                    string strFileName = strFile.Substring(strFile.LastIndexOf('\\') + 1);
+                    SetProgress(++nFileIndex, objFile.Count);
+                    string strFileName = strFile.Substring(strFile.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                     string strDstDir = objWork.strDstDir + strFile.Substring(objWork.strSrcDir.Length, strFile.Length - objWork.strSrcDir.Length - strFileName.Length);
 
                     // Try to create the directory
