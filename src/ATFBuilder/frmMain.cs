@@ -331,9 +331,9 @@ namespace AtfBuilder
 
                     bool bResult = false;
 
-                    if (strT.Length == 2)
+                    if (strT.Length > 1)
                     {
-                        strDstDir += strT[0] + ".atf";
+                        strDstDir += Path.ChangeExtension(strFileName, ".atf");
                     }
                     else
                     {
@@ -348,8 +348,7 @@ namespace AtfBuilder
                     {
                         strDstDir = objWork.strDstDir
                             + strFile.Substring(objWork.strSrcDir.Length, strFile.Length - objWork.strSrcDir.Length - strFileName.Length)
-                            + strT[0] + "."
-                            + strT[strT.Length - 1];
+                            + strFileName;
                         bResult = DoOneFile(strFile, strDstDir, FileFormat.Normal, objWork.strParam);
                     }
 
@@ -364,6 +363,8 @@ namespace AtfBuilder
             }
             catch (Exception e)
             {
+                AddLog("\r\n" + e.Message + "\r\nFail!!\r\n");
+                EnableProcessBtn();
             }
         }
 

@@ -94,6 +94,9 @@ namespace AtfBuilder
             new Bitmap(4, 2).Save(In("a.png"), ImageFormat.Png);
             new Bitmap(3, 5).Save(In(Path.Combine("sub", "b.png")), ImageFormat.Png);
             File.WriteAllText(In("notes.txt"), "hello");
+            File.WriteAllText(In("notes.v2.txt"), "v2");
+            File.WriteAllText(In("README"), "readme");
+            new Bitmap(1, 1).Save(In("c.d.png"), ImageFormat.Png);
             File.WriteAllText(In("Thumbs.db"), "thumbs");
 
             PressDo();
@@ -101,9 +104,12 @@ namespace AtfBuilder
             Assert.Equal(new byte[] { (byte)'A', (byte)'T', (byte)'F', 0, 0, 0, 4, 0, 0, 0, 2 }, File.ReadAllBytes(Out("a.atf")));
             Assert.Equal(new byte[] { (byte)'A', (byte)'T', (byte)'F', 0, 0, 0, 3, 0, 0, 0, 5 }, File.ReadAllBytes(Out(Path.Combine("sub", "b.atf"))));
             Assert.Equal("hello", File.ReadAllText(Out("notes.txt")));
+            Assert.Equal("v2", File.ReadAllText(Out("notes.v2.txt")));
+            Assert.Equal("readme", File.ReadAllText(Out("README")));
+            Assert.True(File.Exists(Out("c.d.atf")));
             Assert.False(File.Exists(Out("Thumbs.db")));
             ProgressBar pbarProgress = Find<ProgressBar>("pbarProgress");
-            Assert.Equal(4, pbarProgress.Maximum);
+            Assert.Equal(7, pbarProgress.Maximum);
             Assert.Equal(pbarProgress.Maximum, pbarProgress.Value);
             string strLog = Find<TextBox>("txtLog").Text;
             foreach (string strName in new string[] { "a", Path.Combine("sub", "b") })
@@ -133,7 +139,7 @@ namespace AtfBuilder
         }
 
         [Fact]
-        public void NoPngFailsAndEnablesDoAgain()
+        public void FailuresAreLoggedAndEnableDoAgain()
         {
             File.WriteAllText(In("bad.png"), "not a png");
 
@@ -141,6 +147,15 @@ namespace AtfBuilder
 
             Assert.Contains("Fail!!", Find<TextBox>("txtLog").Text);
             Assert.False(File.Exists(Out("bad.atf")));
+
+            // A file where the destination needs a folder makes the worker throw
+            File.Delete(In("bad.png"));
+            File.WriteAllText(In(Path.Combine("sub", "x.txt")), "x");
+            File.WriteAllText(Out("sub"), "in the way");
+
+            PressDo();
+
+            Assert.Contains(Out("sub"), Find<TextBox>("txtLog").Text);
         }
     }
 }
