@@ -19,7 +19,7 @@ namespace AtfBuilder
         #region Delegate
         delegate void MsgBoxDelegate(string strMsg);
         delegate void SetProgressDelegate(int nValue,int nMax);
-        delegate void AddLogBtnDelegate(string strMsg);
+        delegate void AddLogDelegate(string strMsg);
         delegate void EnableProcessBtnDelegate();
         #endregion
         Thread m_objThreadProcess = null;
@@ -47,7 +47,7 @@ namespace AtfBuilder
         {
             if (txtLog.InvokeRequired == true)
             {
-                AddLogBtnDelegate objDelegate = new AddLogBtnDelegate(AddLog);
+                AddLogDelegate objDelegate = new AddLogDelegate(AddLog);
                 object[] argvs = new object[1] { strMsg };
                 this.Invoke(objDelegate, argvs);
             }
@@ -248,7 +248,7 @@ namespace AtfBuilder
             objProcess.StartInfo.RedirectStandardOutput = true;
             objProcess.StartInfo.UseShellExecute = false;
 
-            DataReceivedEventHandler onOutput = new DataReceivedEventHandler(OnMrescOutput);
+            DataReceivedEventHandler onOutput = new DataReceivedEventHandler(OnProcessOutput);
             objProcess.OutputDataReceived += onOutput;
             AddLog("\r\n[Process]:" + objProcess.StartInfo.FileName + " "
                 + objProcess.StartInfo.Arguments + "\r\n");
@@ -271,7 +271,7 @@ namespace AtfBuilder
             return true;
         }
 
-        private void OnMrescOutput(Object sendingProcess, DataReceivedEventArgs outLine)
+        private void OnProcessOutput(Object sendingProcess, DataReceivedEventArgs outLine)
         {
             if (outLine.Data != "")
             {
