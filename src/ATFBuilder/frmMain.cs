@@ -286,11 +286,8 @@ namespace AtfBuilder
         private ArrayList EnumDir(string strSrc)
         {
             ArrayList objFile = new ArrayList();
-            string[] Files;
-            string[] Dirs;
 
-            Dirs = Directory.GetDirectories(strSrc);
-            foreach(string strDir in Dirs)
+            foreach(string strDir in Directory.GetDirectories(strSrc))
             {
                 if (strDir != "." && strDir != "..")
                 {
@@ -298,10 +295,9 @@ namespace AtfBuilder
                 }
             }
 
-            Files = Directory.GetFiles(strSrc);
-            foreach (string strDir in Files)
+            foreach (string strFile in Directory.GetFiles(strSrc))
             {
-                objFile.Add(strDir);            
+                objFile.Add(strFile);            
             }
 
             return objFile;
