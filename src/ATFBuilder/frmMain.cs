@@ -34,8 +34,7 @@ namespace AtfBuilder
             if (txtLog.InvokeRequired == true)
             {
                 MsgBoxDelegate objDelegate = new MsgBoxDelegate(AddLog);
-                object[] argvs = new object[1] { strMsg };
-                this.Invoke(objDelegate,argvs);
+                this.Invoke(objDelegate, strMsg);
             }
             else
             {
@@ -48,8 +47,7 @@ namespace AtfBuilder
             if (txtLog.InvokeRequired == true)
             {
                 AddLogDelegate objDelegate = new AddLogDelegate(AddLog);
-                object[] argvs = new object[1] { strMsg };
-                this.Invoke(objDelegate, argvs);
+                this.Invoke(objDelegate, strMsg);
             }
             else
             {
@@ -64,8 +62,7 @@ namespace AtfBuilder
             if (pbarProgress.InvokeRequired == true)
             {
                 SetProgressDelegate objDelegate = new SetProgressDelegate(SetProgress);
-                object[] argvs = new object[2] { nValue, nMax};
-                this.Invoke(objDelegate, argvs);
+                this.Invoke(objDelegate, nValue, nMax);
             }
             else
             {
